@@ -67,9 +67,9 @@ namespace App1.Views
                 if (e.Item == null) return;
                 var bei = e.Item as BEItemModel;
                 var be = Model.Db.Get<BusinessEvent>(bei.ID);
-                // The first time a mission is opened, it moves from Start to Run and the change is
+                // The first time a mission is opened, it moves from Available to Run and the change is
                 // stored. bei.BE is refreshed so TagsPage receives the updated status.
-                if (be.Status == BusinessEvent.BeStatus.Start)
+                if (be.Status == BusinessEvent.BeStatus.Available)
                 {
                     be.Status = BusinessEvent.BeStatus.Run;
                     be.UpdateDate = DateTime.Now;
