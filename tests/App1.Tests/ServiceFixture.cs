@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -23,6 +24,8 @@ namespace App1.Tests
 
         public ServiceFixture()
         {
+            // The app's database and settings paths are fixed at their first use.
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "App1.Tests-" + Guid.NewGuid()));
             _app = TellaTroHost.Build(new[] { "--urls", "http://127.0.0.1:0" });
             _app.StartAsync().GetAwaiter().GetResult();
             Service = _app.Services.GetRequiredService<TellaTroWebService>();
