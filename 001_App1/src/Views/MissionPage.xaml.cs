@@ -51,7 +51,7 @@ namespace App1.Views
             try
             {
                 var mi = ((Button)sender).BindingContext as BEItemModel;
-                Model.Db.Delete(mi.Name);
+                Model.Db.Delete(mi.BE);
                 Model.MyMissionList.Remove(mi);
             }
             catch (Exception ex)
