@@ -59,7 +59,6 @@ namespace App1.Views
                         Mission.Status = BusinessEvent.BeStatus.Sent;
                         Mission.ExportDate = DateTime.Now;
                         new AppDbContext().Update(Mission);
-                        DependencyService.Get<IAudio>().PlayBeepRight();
                         await Navigation.PopAsync();
                     }
                     else
