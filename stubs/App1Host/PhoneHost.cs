@@ -38,7 +38,10 @@ namespace App1Host
 
         public bool Quit { get; set; }
 
-        /// <summary>Exceptions that reached the main loop, as a phone would crash on them.</summary>
+        /// <summary>
+        /// Exceptions that reached the main loop, as a phone would crash on them, and commands
+        /// that could not be done.
+        /// </summary>
         public List<string> Errors { get; } = new List<string>();
 
         internal bool IsMainThread => Thread.CurrentThread == _mainThread;
@@ -83,7 +86,7 @@ namespace App1Host
         /// <summary>Runs one command, lets the app settle, prints the screen and returns the output.</summary>
         public string Do(string command)
         {
-            Settle();
+            Settle(waitForIdle: false);
             command = command.TrimEnd('\r', '\n');
             int space = command.IndexOf(' ');
             string verb = space < 0 ? command : command.Substring(0, space);
@@ -94,6 +97,7 @@ namespace App1Host
             }
             catch (Exception ex)
             {
+                Errors.Add(command + " : " + ex.Message);
                 Print("Commande impossible : " + ex.Message);
             }
             Settle();
@@ -245,15 +249,16 @@ namespace App1Host
 
         /// <summary>
         /// Runs the main thread's queue until it has been idle for a moment and no worker thread
-        /// is busy, so that background loads and service calls have come back.
+        /// is busy or awaited, so that background loads and service calls have come back; without
+        /// waiting, until the queue is empty.
         /// </summary>
-        void Settle()
+        void Settle(bool waitForIdle = true)
         {
             var deadline = DateTime.UtcNow.AddSeconds(30);
             while (!Quit)
             {
                 TrackVisiblePage();
-                if (_queue.TryTake(out var action, 100))
+                if (_queue.TryTake(out var action, waitForIdle ? 100 : 0))
                 {
                     try
                     {
@@ -266,7 +271,7 @@ namespace App1Host
                     }
                     continue;
                 }
-                if (BusyWorkers() <= _idleWorkers || DateTime.UtcNow > deadline)
+                if (!waitForIdle || (BusyWorkers() <= _idleWorkers && ThreadPool.PendingWorkItemCount == 0) || DateTime.UtcNow > deadline)
                     break;
             }
             TrackVisiblePage();
@@ -399,8 +404,10 @@ namespace App1Host
             }
         }
 
+        /// <summary>The app leaves the screen, so its visible page lets the scanner go.</summary>
         public void Dispose()
         {
+            VisiblePage?.SendDisappearing();
             MessagingCenter.Unsubscribe<Page, AlertArguments>(this, Page.AlertSignalName);
             SynchronizationContext.SetSynchronizationContext(_previousContext);
             Quit = true;
