@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using App1.Data;
@@ -8,13 +9,16 @@ using Xunit;
 namespace App1.Tests
 {
     /// <summary>
-    /// Each test starts the app on the phone stand-in from no database and no settings file.
+    /// Each test starts the app on the phone stand-in from no database and no settings file, and
+    /// fails if an exception reached the phone's main loop.
     /// </summary>
     [Collection("App")]
     public abstract class PhoneTest : IDisposable
     {
         protected const string MailEntry = "Saisir une adresse mail...";
         protected const string KnownUser = "preparateur@depot.example";
+
+        static int ContainerCount;
 
         protected readonly ServiceFixture Fixture;
         protected PhoneHost Phone;
@@ -30,16 +34,46 @@ namespace App1.Tests
         /// <summary>Starts the app and returns its first screen.</summary>
         protected string Start()
         {
+            Phone?.Dispose();
             Phone = new PhoneHost();
             return Phone.Flush();
         }
 
-        protected static string[] LogLines() => new AppDbContext().Table<Logs>().Select(l => l.Description).ToArray();
+        protected string Do(string command) => Phone.Do(command);
+
+        /// <summary>Saves settings (PDA01, Lyon, TEST), signs in and returns the mission screen.</summary>
+        protected string SignIn()
+        {
+            Start();
+            Do("tap Paramètres");
+            Do("type Nom pda01");
+            Do("pick Site Lyon");
+            Do("pick Environement TEST");
+            Do("tap Sauvegarder");
+            Do("type " + MailEntry + " " + KnownUser);
+            return Do("tap Connexion");
+        }
+
+        /// <summary>Creates the mission of menu row N and returns the mission screen.</summary>
+        protected string CreateMission(int menuRow)
+        {
+            Do("menu");
+            return Do("row " + menuRow);
+        }
+
+        /// <summary>A container label that no other test has used.</summary>
+        protected static string NewContainerLabel() => $"    AB1234  {++ContainerCount:D8}";
+
+        protected static AppDbContext Db => new AppDbContext();
+
+        protected static BusinessEvent LastMission() => Db.Table<BusinessEvent>().ToList().Last();
+
+        protected static string[] LogLines() => Db.Table<Logs>().Select(l => l.Description).ToArray();
 
         public void Dispose()
         {
             Phone?.Dispose();
-            Assert.Empty(Phone?.Errors ?? new System.Collections.Generic.List<string>());
+            Assert.Empty(Phone?.Errors ?? new List<string>());
         }
     }
 }

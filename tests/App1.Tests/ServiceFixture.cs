@@ -22,6 +22,8 @@ namespace App1.Tests
 
         public TellaTroWebService Service { get; }
 
+        public IWebProxy Proxy { get; }
+
         public ServiceFixture()
         {
             // The app's database and settings paths are fixed at their first use.
@@ -29,7 +31,8 @@ namespace App1.Tests
             _app = TellaTroHost.Build(new[] { "--urls", "http://127.0.0.1:0" });
             _app.StartAsync().GetAwaiter().GetResult();
             Service = _app.Services.GetRequiredService<TellaTroWebService>();
-            HttpClient.DefaultProxy = new WebProxy(_app.Urls.First());
+            Proxy = new WebProxy(_app.Urls.First());
+            HttpClient.DefaultProxy = Proxy;
         }
 
         public void Dispose()

@@ -15,22 +15,34 @@ namespace App1.Tests
             var screen = Start();
 
             Assert.StartsWith("== MainPage", screen);
+            Assert.Contains("Nom appareil : \n", screen.Replace("\r", ""));
             Assert.Contains("Saisie « " + MailEntry + " » : ", screen);
             Assert.Contains("[Connexion]", screen);
-            var db = new AppDbContext();
             foreach (var table in new[] { "BusinessEvent", "Tags", "Logs", "Settings", "Site", "OperatingEnvironment" })
-                Assert.NotEmpty(db.GetTableInfo(table));
+                Assert.NotEmpty(Db.GetTableInfo(table));
             Assert.Equal(new[] { "Démarrage application." }, LogLines());
+        }
+
+        [Fact]
+        public void StartWithASavedSessionShowsTheMissionsAndLogsTheReconnection()
+        {
+            SignIn();
+
+            var screen = Start();
+
+            Assert.StartsWith("== MissionPage - Missions", screen);
+            Assert.Contains("PDA01 - " + KnownUser, screen);
+            Assert.Contains("Reconnexion " + KnownUser + ".", LogLines());
         }
 
         [Fact]
         public void SignInWithoutSettingsOpensTheSettingsPage()
         {
             Start();
-            Phone.Do("type " + MailEntry + " " + KnownUser);
+            Do("type " + MailEntry + " " + KnownUser);
 
-            Assert.Contains("ALERTE « Erreur » Il faut paramètrer le PDA avant la connexion.", Phone.Do("tap Connexion"));
-            Assert.StartsWith("== SettingsPage - Paramètres", Phone.Do("tap OK"));
+            Assert.Contains("ALERTE « Erreur » Il faut paramètrer le PDA avant la connexion.", Do("tap Connexion"));
+            Assert.StartsWith("== SettingsPage - Paramètres", Do("tap OK"));
             Assert.Contains("Affichage paramètres première connexion.", LogLines());
         }
     }

@@ -1,0 +1,40 @@
+using System.Linq;
+using Xunit;
+
+namespace App1.Tests
+{
+    public class LogTests : PhoneTest
+    {
+        public LogTests(ServiceFixture fixture) : base(fixture)
+        {
+        }
+
+        [Fact]
+        public void LogsAreListedThenSentToTheServiceAndCleared()
+        {
+            SignIn();
+
+            var screen = Do("tap Logs");
+            Assert.StartsWith("== LogPage", screen);
+            Assert.Contains("| Connexion " + KnownUser + ".", screen);
+
+            Assert.StartsWith("== MissionPage", Do("tap Effacer & envoyer"));
+            Assert.Contains(Fixture.Service.DeviceLogs["PDA01"], l => l.EndsWith(" - Connexion " + KnownUser + "."));
+            Assert.Contains(Fixture.Service.DeviceLogs["PDA01"], l => l.EndsWith(" - Création paramétrage - Nom PDA01 - Site LY - Environnement TEST."));
+            Assert.Empty(LogLines());
+            Assert.Contains("  (liste vide)", Do("tap Logs"));
+        }
+
+        [Fact]
+        public void TheSignInPageShowsTheLogsToo()
+        {
+            Start();
+
+            var screen = Do("tap logs");
+
+            Assert.StartsWith("== LogPage", screen);
+            Assert.Contains("| Démarrage application.", screen);
+            Assert.StartsWith("== MainPage", Do("tap Quitter"));
+        }
+    }
+}
