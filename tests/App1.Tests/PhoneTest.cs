@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Http;
 using App1.Data;
 using App1Host;
 using Xunit;
@@ -40,6 +42,20 @@ namespace App1.Tests
         }
 
         protected string Do(string command) => Phone.Do(command);
+
+        /// <summary>Runs a command with the service out of reach.</summary>
+        protected string DoWithoutNetwork(string command)
+        {
+            HttpClient.DefaultProxy = new WebProxy("http://127.0.0.1:9");
+            try
+            {
+                return Do(command);
+            }
+            finally
+            {
+                HttpClient.DefaultProxy = Fixture.Proxy;
+            }
+        }
 
         /// <summary>Saves settings (PDA01, Lyon, TEST), signs in and returns the mission screen.</summary>
         protected string SignIn()

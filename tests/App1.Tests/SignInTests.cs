@@ -1,5 +1,3 @@
-using System.Net;
-using System.Net.Http;
 using App1.Data;
 using Xunit;
 
@@ -44,15 +42,7 @@ namespace App1.Tests
             SignIn();
             Do("tap Déconnexion");
             Do("type " + MailEntry + " " + KnownUser);
-            HttpClient.DefaultProxy = new WebProxy("http://127.0.0.1:9");
-            try
-            {
-                Assert.Contains("ALERTE «  » Connexion impossible, problème réseau", Do("tap Connexion"));
-            }
-            finally
-            {
-                HttpClient.DefaultProxy = Fixture.Proxy;
-            }
+            Assert.Contains("ALERTE «  » Connexion impossible, problème réseau", DoWithoutNetwork("tap Connexion"));
             Do("tap OK");
             Assert.Contains(LogLines(), l => l.StartsWith("MainPage connexion impossible : "));
         }

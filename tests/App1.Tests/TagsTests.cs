@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using System.Net;
-using System.Net.Http;
 using App1.Data;
 using Xunit;
 
@@ -100,15 +98,7 @@ namespace App1.Tests
             CreateMission(2);
             Do("row 1");
             Do("scan " + Consultation);
-            HttpClient.DefaultProxy = new WebProxy("http://127.0.0.1:9");
-            try
-            {
-                Assert.Contains("ALERTE «  » Envoi impossible, problème réseau", Do("tap Envoyer"));
-            }
-            finally
-            {
-                HttpClient.DefaultProxy = Fixture.Proxy;
-            }
+            Assert.Contains("ALERTE «  » Envoi impossible, problème réseau", DoWithoutNetwork("tap Envoyer"));
             Do("tap OK");
             Assert.Contains(LogLines(), l => l.StartsWith("TagsPage envoi impossible : "));
             Assert.Equal(BusinessEvent.BeStatus.Run, LastMission().Status);
