@@ -26,7 +26,7 @@ namespace App1.Tests
         }
 
         [Fact]
-        public void TheSignInPageShowsTheLogsToo()
+        public void TheSignInPageShowsTheLogsAndKeepsThemWhenNoSettingsAreSaved()
         {
             Start();
 
@@ -35,6 +35,12 @@ namespace App1.Tests
             Assert.StartsWith("== LogPage", screen);
             Assert.Contains("| Démarrage application.", screen);
             Assert.StartsWith("== MainPage", Do("tap Quitter"));
+
+            // With no settings saved, the sending fails in DeleteLog, which keeps the logs.
+            Do("tap logs");
+            Assert.StartsWith("== MainPage", Do("tap Effacer & envoyer"));
+            Assert.Contains("Démarrage application.", LogLines());
+            Assert.Contains(LogLines(), l => l.StartsWith("Erreur : "));
         }
     }
 }

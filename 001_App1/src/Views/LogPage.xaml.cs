@@ -30,7 +30,7 @@ namespace App1.Views
                 // DeleteLog runs on a worker thread so the UI stays responsive; the page is popped
                 // only after it finishes, so the modal never closes while deletion is still
                 // running.
-                await Task.Run(() => { Logs.DeleteLog(Settings.Load().DeviceName); });
+                await Task.Run(() => { Logs.DeleteLog(Settings.Load()?.DeviceName); });
                 await Navigation.PopModalAsync();
             };
         }
