@@ -89,8 +89,7 @@ namespace ClassLibrary1
             basic.OpenTimeout = time;
              basic.ReceiveTimeout = time;
 
-            if (NewEndPoint != null) { Endpoint = NewEndPoint; }
-            _client = new TellaTroWebServiceClient(basic, Endpoint);
+            _client = new TellaTroWebServiceClient(basic, NewEndPoint ?? Endpoint);
         }
 
         public string ContainerInformation(string client, string ctrNumber)

@@ -1,3 +1,4 @@
+using System;
 using ClassLibrary1;
 using Xunit;
 
@@ -21,6 +22,14 @@ namespace App1.Tests
 
             Assert.StartsWith("Le service TellaTro répond", client.AppelService());
             Assert.EndsWith($"{lines} ligne(s) enregistrée(s).", client.CallTest());
+        }
+
+        [Fact]
+        public void AnInstanceWithItsOwnAddressLeavesTheBuiltInOneToTheOthers()
+        {
+            Assert.ThrowsAny<Exception>(() => new Class1("http://records-service.example/Inconnu.svc").AppelService());
+
+            Assert.StartsWith("Le service TellaTro répond", new Class1().AppelService());
         }
     }
 }
