@@ -1,3 +1,4 @@
+using System.Linq;
 using App1.Data;
 using Xunit;
 
@@ -33,6 +34,12 @@ namespace App1.Tests
             Assert.StartsWith("== MissionPage - Missions", screen);
             Assert.Contains("PDA01 - " + KnownUser, screen);
             Assert.Contains("Reconnexion " + KnownUser + ".", LogLines());
+
+            // A saved site key that no listed site has.
+            var settings = Db.Table<Settings>().Single();
+            settings.Site = "XX";
+            Db.Update(settings);
+            Assert.Contains("PDA01 - " + KnownUser, Start());
         }
 
         [Fact]

@@ -77,7 +77,7 @@ namespace App1.Models
                 List<Site> sitesList = Site.GetSites().OrderBy(s => s.Value).ToList();
                 // The device name is shown upper-cased whatever case it was saved in.
                 ActualDevice = Setup.DeviceName.ToUpper();
-                ActualSite = sitesList.SingleOrDefault(s => s.Key == Setup.Site).Value;
+                ActualSite = sitesList.SingleOrDefault(s => s.Key == Setup.Site)?.Value;
                 ActualEnvironment = Setup.Environment;
             }
 
