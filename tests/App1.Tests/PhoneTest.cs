@@ -84,6 +84,10 @@ namespace App1.Tests
 
         protected static BusinessEvent LastMission() => Db.Table<BusinessEvent>().ToList().Last();
 
+        /// <summary>How many files of this process are open on app.db.</summary>
+        protected static int OpenDatabaseFiles() =>
+            new DirectoryInfo("/proc/self/fd").GetFileSystemInfos().Count(f => f.LinkTarget?.EndsWith("/app.db") == true);
+
         protected static string[] LogLines() => Db.Table<Logs>().Select(l => l.Description).ToArray();
 
         public void Dispose()

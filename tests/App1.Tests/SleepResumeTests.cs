@@ -15,7 +15,9 @@ namespace App1.Tests
             CreateMission(1);
             Assert.StartsWith("== TagsPage", Do("row 1"));
 
+            int open = OpenDatabaseFiles();
             Do("sleep");
+            Assert.True(OpenDatabaseFiles() <= open, "the log's connection to app.db is left open");
             var screen = Do("resume");
 
             Assert.StartsWith("== MissionPage", screen);

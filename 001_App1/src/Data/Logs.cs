@@ -47,10 +47,12 @@ namespace App1.Data
             {
                 var log = new Logs();
 
-                var db = new AppDbContext();
-                log.Description = message;
-                log.Date = DateTime.Now;
-                _ = db.Insert(log);
+                using (var db = new AppDbContext())
+                {
+                    log.Description = message;
+                    log.Date = DateTime.Now;
+                    _ = db.Insert(log);
+                }
             }
             catch (Exception e)
             {
