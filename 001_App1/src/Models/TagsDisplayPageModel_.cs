@@ -81,6 +81,7 @@ namespace App1.Models
             catch (Exception e)
             {
                 Logs.InsertLog("Erreur GetBeList : " + e.Message + ".");
+                Device.BeginInvokeOnMainThread(() => IsBusy = false);
             }
         }
 

@@ -64,14 +64,13 @@ namespace App1.Models
 
                 Db = new AppDbContext();
 
-                // This is lazy. Rows are read only when the foreach below enumerates it, on the
-                // main thread and outside this try.
+                // Rows are read here, off the main thread, so a read error reaches the catch below.
                 var TagItems = Db.Table<Tags>().Where(tag => tag.MissionId == beId).Select(tag => new TagItemModel
                 {
                     TagItem = tag,
                     ItemTagDetail = tag.TagDetail,
                     ItemTagMaster = tag.TagMaster
-                }).OrderBy(tag => tag.TagItem.Id);
+                }).OrderBy(tag => tag.TagItem.Id).ToList();
 
                 Device.BeginInvokeOnMainThread(() =>
                 {
@@ -89,8 +88,8 @@ namespace App1.Models
             }
             catch (Exception ex)
             {
-                // On failure the error is logged and IsBusy stays true.
                 Logs.InsertLog($"Erreur GetTagList : {ex.Message}.");
+                Device.BeginInvokeOnMainThread(() => IsBusy = false);
             }
         }
 
