@@ -17,8 +17,10 @@ namespace App1
             // If table creation fails, the error is only logged and startup continues.
             try
             {
-                var context = new AppDbContext();
-                context.EnsureCreated();
+                using (var context = new AppDbContext())
+                {
+                    context.EnsureCreated();
+                }
             }
             catch (Exception ex)
             {

@@ -29,14 +29,15 @@ namespace App1.Data
         /// </summary>
         public void EnsureCreated()
         {
-            var dbContext = new AppDbContext();
-
-            dbContext.CreateTable<BusinessEvent>();
-            dbContext.CreateTable<Tags>();
-            dbContext.CreateTable<Logs>();
-            dbContext.CreateTable<Settings>();
-            dbContext.CreateTable<Site>();
-            dbContext.CreateTable<OperatingEnvironment>();
+            using (var dbContext = new AppDbContext())
+            {
+                dbContext.CreateTable<BusinessEvent>();
+                dbContext.CreateTable<Tags>();
+                dbContext.CreateTable<Logs>();
+                dbContext.CreateTable<Settings>();
+                dbContext.CreateTable<Site>();
+                dbContext.CreateTable<OperatingEnvironment>();
+            }
         }
 
         public AppDbContext() : base(DbPath)

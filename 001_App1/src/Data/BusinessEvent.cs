@@ -19,8 +19,11 @@ namespace App1.Data
             // strings, null Id, zero TagCount.
             try
             {
-                var listbus = new AppDbContext();
-                var be = listbus.Get<BusinessEvent>(id);
+                BusinessEvent be;
+                using (var listbus = new AppDbContext())
+                {
+                    be = listbus.Get<BusinessEvent>(id);
+                }
 
                 Id = be.Id;
                 Name = be.Name;
@@ -107,37 +110,38 @@ namespace App1.Data
             // yesterday at 09:00 is first removed by a run after 09:00 today.
             DateTime TimeToDelete = DateTime.Now.AddHours(-24);
 
-            var listBE = new AppDbContext();
-
-            // Missions in Available, Run or Error are never removed here, whatever their
-            // ExportDate.
-            List<BusinessEvent> beToDelete = listBE.Table<BusinessEvent>().Where(rt => rt.ExportDate < TimeToDelete && rt.Status == BeStatus.Sent).ToList();
-
-            if (!(beToDelete is null))
+            using (var listBE = new AppDbContext())
             {
-                foreach (var s in beToDelete)
+                // Missions in Available, Run or Error are never removed here, whatever their
+                // ExportDate.
+                List<BusinessEvent> beToDelete = listBE.Table<BusinessEvent>().Where(rt => rt.ExportDate < TimeToDelete && rt.Status == BeStatus.Sent).ToList();
+
+                if (!(beToDelete is null))
                 {
-                    //Tries to delete
-                    try
+                    foreach (var s in beToDelete)
                     {
-                        // The mission row goes first. Tags are then deleted through their own
-                        // connection, and failures on single tag rows are logged there and do not
-                        // reach this catch.
-                        listBE.Delete<BusinessEvent>(s.Id);
-                        Tags.DeleteTagsByMission(s.Id);
-                        // TagCount is the stored count, not the number of tag rows actually
-                        // deleted.
-                        Logs.InsertLog($"Suppression mission {s.Id}-{s.Name}\n{s.TagCount} lignes(s).");
+                        //Tries to delete
+                        try
+                        {
+                            // The mission row goes first. Tags are then deleted through their own
+                            // connection, and failures on single tag rows are logged there and do not
+                            // reach this catch.
+                            listBE.Delete<BusinessEvent>(s.Id);
+                            Tags.DeleteTagsByMission(s.Id);
+                            // TagCount is the stored count, not the number of tag rows actually
+                            // deleted.
+                            Logs.InsertLog($"Suppression mission {s.Id}-{s.Name}\n{s.TagCount} lignes(s).");
+                        }
+                        catch (Exception ex)
+                        {
+                            Logs.InsertLog($"Erreur suppression mission {s.Id} - {s.Name}.\n{ex.Message}");
+                        }
                     }
-                    catch (Exception ex)
-                    {
-                        Logs.InsertLog($"Erreur suppression mission {s.Id} - {s.Name}.\n{ex.Message}");
-                    }
+
                 }
 
+                listBE.Commit();
             }
-
-            listBE.Commit();
         }
 
     }
