@@ -39,7 +39,7 @@ namespace App1.Views {
 					{
 
 						// Trim throws when DeviceName is null; that exception lands in the catch
-						// below and is only logged, so the user sees nothing.
+						// below, which logs it and tells the user.
 						if ( string.IsNullOrEmpty (Model.DeviceName.Trim ()) || string.IsNullOrEmpty (Model.MySite) || string.IsNullOrEmpty (Model.MyEnvironment) )
 						{
 							DependencyService.Get<IAudio> ().PlayBeepWrong ();
@@ -47,8 +47,8 @@ namespace App1.Views {
 							return;
 						}
 
-						// The limit applies to the trimmed name, but the untrimmed, upper-cased
-						// text is what gets stored.
+						// The limit applies to the trimmed name, which is what gets stored,
+						// upper-cased.
 						if ( Model.DeviceName.Trim ().Length > 6 )
 						{
 							DependencyService.Get<IAudio> ().PlayBeepWrong ();
@@ -62,7 +62,7 @@ namespace App1.Views {
 						// otherwise the loaded record is updated and only UpdateDate changes.
 						if ( Settings.TestSettings () == false )
 						{
-							MySettings.DeviceName = Model.DeviceName.ToUpper ();
+							MySettings.DeviceName = Model.DeviceName.Trim ().ToUpper ();
 							MySettings.Site = Model.MySite;
 							MySettings.Environment = Model.MyEnvironment;
 							MySettings.WebServicesAdress = Model.MyEnvironmentAddress;
@@ -76,7 +76,7 @@ namespace App1.Views {
 						{
 							MySettings = Settings.Load ();
 
-							MySettings.DeviceName = Model.DeviceName.ToUpper ();
+							MySettings.DeviceName = Model.DeviceName.Trim ().ToUpper ();
 							MySettings.Site = Model.MySite;
 							MySettings.Environment = Model.MyEnvironment;
 							MySettings.WebServicesAdress = Model.MyEnvironmentAddress;
@@ -104,6 +104,7 @@ namespace App1.Views {
 					catch ( Exception ex )
 					{
 						Logs.InsertLog ("Erreur SaveSettingsButton.Clicked : " + ex.Message + ".");
+						await DisplayAlert ("", "Une erreur est survenue", "OK");
 					}
 				};
 			}
