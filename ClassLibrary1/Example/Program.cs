@@ -1,5 +1,5 @@
 // The class library's two test calls, on the service address given as argument, e.g.
-// dotnet run --project 003_ClassLibrary1/Example -- http://127.0.0.1:8733/TellaTroWebService/TellaTroWebService.svc
+// dotnet run --project ClassLibrary1/Example -- http://127.0.0.1:8733/TellaTroWebService/TellaTroWebService.svc
 using System;
 using ClassLibrary1;
 
