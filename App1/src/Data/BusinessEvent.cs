@@ -20,9 +20,9 @@ namespace App1.Data
             try
             {
                 BusinessEvent be;
-                using (var listbus = new AppDbContext())
+                using (var db = new AppDbContext())
                 {
-                    be = listbus.Get<BusinessEvent>(id);
+                    be = db.Get<BusinessEvent>(id);
                 }
 
                 Id = be.Id;
@@ -110,11 +110,11 @@ namespace App1.Data
             // yesterday at 09:00 is first removed by a run after 09:00 today.
             DateTime TimeToDelete = DateTime.Now.AddHours(-24);
 
-            using (var listBE = new AppDbContext())
+            using (var db = new AppDbContext())
             {
                 // Missions in Available, Run or Error are never removed here, whatever their
                 // ExportDate.
-                List<BusinessEvent> beToDelete = listBE.Table<BusinessEvent>().Where(rt => rt.ExportDate < TimeToDelete && rt.Status == BeStatus.Sent).ToList();
+                List<BusinessEvent> beToDelete = db.Table<BusinessEvent>().Where(rt => rt.ExportDate < TimeToDelete && rt.Status == BeStatus.Sent).ToList();
 
                 if (!(beToDelete is null))
                 {
@@ -126,7 +126,7 @@ namespace App1.Data
                             // The mission row goes first. Tags are then deleted through their own
                             // connection, and failures on single tag rows are logged there and do not
                             // reach this catch.
-                            listBE.Delete<BusinessEvent>(s.Id);
+                            db.Delete<BusinessEvent>(s.Id);
                             Tags.DeleteTagsByMission(s.Id);
                             // TagCount is the stored count, not the number of tag rows actually
                             // deleted.
@@ -140,7 +140,7 @@ namespace App1.Data
 
                 }
 
-                listBE.Commit();
+                db.Commit();
             }
         }
 

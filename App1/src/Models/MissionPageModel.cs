@@ -51,8 +51,7 @@ namespace App1.Models
             {
                 // For example, device "DEV1" with an empty mail gives "DEV1 - ". No change
                 // notification is raised for this property.
-                string result = string.Format("{0} - {1}", ActualDevice, ConnectedMail);
-                return result;
+                return string.Format("{0} - {1}", ActualDevice, ConnectedMail);
             }
 
         }
@@ -67,19 +66,16 @@ namespace App1.Models
         {
             MyMissionList = new ObservableCollection<BEItemModel>();
 
-            UserSettings setup_user = UserSettings.Load();
-            {
-                HideSent = setup_user.HideSent;
-                ConnectedMail = setup_user.UserEmail;
-            }
-            Settings Setup = Settings.Load();
-            {
-                List<Site> sitesList = Site.GetSites().OrderBy(s => s.Value).ToList();
-                // The device name is shown upper-cased whatever case it was saved in.
-                ActualDevice = Setup.DeviceName.ToUpper();
-                ActualSite = sitesList.SingleOrDefault(s => s.Key == Setup.Site)?.Value;
-                ActualEnvironment = Setup.Environment;
-            }
+            UserSettings userSettings = UserSettings.Load();
+            HideSent = userSettings.HideSent;
+            ConnectedMail = userSettings.UserEmail;
+
+            Settings settings = Settings.Load();
+            List<Site> sitesList = Site.GetSites().OrderBy(s => s.Value).ToList();
+            // The device name is shown upper-cased whatever case it was saved in.
+            ActualDevice = settings.DeviceName.ToUpper();
+            ActualSite = sitesList.SingleOrDefault(s => s.Key == settings.Site)?.Value;
+            ActualEnvironment = settings.Environment;
 
 
             // The list loads in the background, so the constructor returns before any missions are
@@ -112,7 +108,7 @@ namespace App1.Models
 
                 // This query is deferred. Rows are read and mapped only when the main-thread
                 // callback enumerates them.
-                var BeItems = Db.Table<BusinessEvent>().Select(businessEvent =>
+                var beItems = Db.Table<BusinessEvent>().Select(businessEvent =>
                         new BEItemModel
                         {
                             BE = businessEvent,
@@ -129,7 +125,7 @@ namespace App1.Models
                     // Clearing first means repeated calls rebuild the list instead of appending
                     // duplicates.
                     MyMissionList.Clear();
-                    foreach (var s in BeItems)
+                    foreach (var s in beItems)
                     {
                         // HideSent is read when the callback runs, so sent missions are dropped
                         // according to the setting at that moment.

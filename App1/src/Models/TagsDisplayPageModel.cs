@@ -39,7 +39,7 @@ namespace App1.Models
 
         public event PropertyChangedEventHandler PropertyChanged;
 
-        public TagsDisplayPageModel(string arg)
+        public TagsDisplayPageModel(string tagRead)
         {
             TagList = new ObservableCollection<TagItem>();
 
@@ -60,9 +60,9 @@ namespace App1.Models
 
                 // The query is deferred. Rows are read when the main-thread callback enumerates
                 // them. Each line joins id, mission, master, detail, date and status.
-                var items = Db.Table<Tags>().Select(log => new TagItem
+                var items = Db.Table<Tags>().Select(tag => new TagItem
                 {
-                    LogMessage = (String.Format("{0} - {1} - {2} - {3} - {4} - {5}", log.Id, log.MissionId, log.TagMaster, log.TagDetail, log.CreationDate, log.Status))
+                    LogMessage = String.Format("{0} - {1} - {2} - {3} - {4} - {5}", tag.Id, tag.MissionId, tag.TagMaster, tag.TagDetail, tag.CreationDate, tag.Status)
 
                 });
                 // Bound collections are updated on the main thread.

@@ -29,13 +29,13 @@ namespace App1.Views
 
             MenuMissionMenuItem selectedItem = (MenuMissionMenuItem)e.Item;
 
-            App1.Data.AppDbContext appDb = new AppDbContext();
-            UserSettings user = App1.Data.UserSettings.Load();
-            Settings s = Settings.Load();
-            App1.Data.BusinessEvent missionSelect = new App1.Data.BusinessEvent
+            AppDbContext appDb = new AppDbContext();
+            UserSettings user = UserSettings.Load();
+            Settings settings = Settings.Load();
+            BusinessEvent missionSelect = new BusinessEvent
             {
-                DeviceID = s.DeviceName,
-                Site = s.Site,
+                DeviceID = settings.DeviceName,
+                Site = settings.Site,
                 Name = selectedItem.Title,
                 CreationDate = System.DateTime.Now,
                 ExportDate = System.DateTime.Now,

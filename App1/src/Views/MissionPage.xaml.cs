@@ -32,9 +32,9 @@ namespace App1.Views
                      await Task.Run(() =>
                      {
                          BusinessEvent.DeleteSentMissions();
-                         UserSettings us = UserSettings.Load();
-                         us.HideSent = HideSentSwitch.IsToggled;
-                         us.Save();
+                         UserSettings userSettings = UserSettings.Load();
+                         userSettings.HideSent = HideSentSwitch.IsToggled;
+                         userSettings.Save();
                          Model.GetMissionList();
                      });
                      Model.IsBusy = false;
@@ -50,9 +50,9 @@ namespace App1.Views
         {
             try
             {
-                var mi = ((Button)sender).BindingContext as BEItemModel;
-                Model.Db.Delete(mi.BE);
-                Model.MyMissionList.Remove(mi);
+                var item = ((Button)sender).BindingContext as BEItemModel;
+                Model.Db.Delete(item.BE);
+                Model.MyMissionList.Remove(item);
             }
             catch (Exception ex)
             {
@@ -65,19 +65,19 @@ namespace App1.Views
             try
             {
                 if (e.Item == null) return;
-                var bei = e.Item as BEItemModel;
-                var be = Model.Db.Get<BusinessEvent>(bei.ID);
+                var item = e.Item as BEItemModel;
+                var be = Model.Db.Get<BusinessEvent>(item.ID);
                 // The first time a mission is opened, it moves from Available to Run and the change is
-                // stored. bei.BE is refreshed so TagsPage receives the updated status.
+                // stored. item.BE is refreshed so TagsPage receives the updated status.
                 if (be.Status == BusinessEvent.BeStatus.Available)
                 {
                     be.Status = BusinessEvent.BeStatus.Run;
                     be.UpdateDate = DateTime.Now;
                     Model.Db.Update(be);
-                    bei.BE = be;
+                    item.BE = be;
                 }
                 Logs.InsertLog(String.Format("Affichage mission {0} - {1} du {2}.", be.Id, be.Name, be.CreationDate));
-                Navigation.PushAsync(new TagsPage(bei));
+                Navigation.PushAsync(new TagsPage(item));
             }
             catch (Exception ex)
             {
@@ -137,12 +137,12 @@ namespace App1.Views
         {
             try
             {
-                UserSettings us = UserSettings.Load();
-                Logs.InsertLog("Déconnexion " + us.UserEmail + ".");
+                UserSettings userSettings = UserSettings.Load();
+                Logs.InsertLog("Déconnexion " + userSettings.UserEmail + ".");
                 // Clearing the stored email ends the session. It is saved before the login page is
                 // shown.
-                us.UserEmail = null;
-                us.Save();
+                userSettings.UserEmail = null;
+                userSettings.Save();
                 // Replacing MainPage discards the whole navigation stack, so the user cannot go
                 // back to this page after signing out.
                 Application.Current.MainPage = new NavigationPage(new MainPage());

@@ -18,16 +18,14 @@ namespace App1.Views
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class TagsDisplayPage : ContentPage
     {
-        public TagsDisplayPage(string arg)
+        public TagsDisplayPage(string tagRead)
         {
             InitializeComponent();
 
             // BindingContext must be set for TagList and IsBusy bindings to resolve.
-            var bindingCtx = new TagsDisplayPageModel(arg);
+            BindingContext = new TagsDisplayPageModel(tagRead);
 
-            BindingContext = bindingCtx;
-
-            TagRead.Text = arg;
+            TagRead.Text = tagRead;
 
             // The page is expected to be shown with PushModalAsync; PopModalAsync closes the
             // topmost modal page, so a non-modal push would not close this page.
