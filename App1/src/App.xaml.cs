@@ -24,9 +24,8 @@ namespace App1
             }
             catch (Exception ex)
             {
-                var mess = ex.Message;
-                Logs.InsertLog("Erreur création tables : "+ mess + ".");
-        }
+                Logs.InsertLog("Erreur création tables : " + ex.Message + ".");
+            }
 
             DisplayMainPage();
         }

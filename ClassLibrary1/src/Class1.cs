@@ -81,13 +81,14 @@ namespace ClassLibrary1
             var basic = new BasicHttpBinding();
             //basicHttpBinding
             basic.Name = "basicHttpBinding";
-            // 2147483647 is int.MaxValue. With the default buffered transfer mode, WCF requires
-            // MaxBufferSize to equal MaxReceivedMessageSize, so change both together.
-            basic.MaxBufferSize = 2147483647;
-            basic.MaxReceivedMessageSize = 2147483647; var time = new System.TimeSpan(0, 0, 30);
+            // With the default buffered transfer mode, WCF requires MaxBufferSize to equal
+            // MaxReceivedMessageSize, so change both together.
+            basic.MaxBufferSize = int.MaxValue;
+            basic.MaxReceivedMessageSize = int.MaxValue;
+            var time = new System.TimeSpan(0, 0, 30);
             basic.SendTimeout = time;
             basic.OpenTimeout = time;
-             basic.ReceiveTimeout = time;
+            basic.ReceiveTimeout = time;
 
             _client = new TellaTroWebServiceClient(basic, NewEndPoint ?? Endpoint);
         }
